@@ -1,0 +1,692 @@
+#pragma warning disable 1591
+
+namespace MP4IPSymcon.IPSScript {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using MP4IPSymcon.IPSSOAPServer;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public  class TIPSVarValue {
+        
+        private TIPSVarIndex valueIndexField;
+        
+        private TIPSVarType valueTypeField;
+        
+        private bool valueBooleanField;
+        
+        private int valueIntegerField;
+        
+        private double valueFloatField;
+        
+        private string valueStringField;
+        
+        private object valueVariantField;
+        
+        private TIPSVarValue[] valueArrayField;
+        
+        public TIPSVarIndex ValueIndex {
+            get {
+                return this.valueIndexField;
+            }
+            set {
+                this.valueIndexField = value;
+            }
+        }
+        
+        public TIPSVarType ValueType {
+            get {
+                return this.valueTypeField;
+            }
+            set {
+                this.valueTypeField = value;
+            }
+        }
+        
+        public bool ValueBoolean {
+            get {
+                return this.valueBooleanField;
+            }
+            set {
+                this.valueBooleanField = value;
+            }
+        }
+        
+        public int ValueInteger {
+            get {
+                return this.valueIntegerField;
+            }
+            set {
+                this.valueIntegerField = value;
+            }
+        }
+        
+        public double ValueFloat {
+            get {
+                return this.valueFloatField;
+            }
+            set {
+                this.valueFloatField = value;
+            }
+        }
+        
+        public string ValueString {
+            get {
+                return this.valueStringField;
+            }
+            set {
+                this.valueStringField = value;
+            }
+        }
+        
+        public object ValueVariant {
+            get {
+                return this.valueVariantField;
+            }
+            set {
+                this.valueVariantField = value;
+            }
+        }
+        
+        public TIPSVarValue[] ValueArray {
+            get {
+                return this.valueArrayField;
+            }
+            set {
+                this.valueArrayField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public  class TIPSPHPVariable {
+        
+        private string variableNameField;
+        
+        private TIPSVarValue variableValueField;
+        
+        public string VariableName {
+            get {
+                return this.variableNameField;
+            }
+            set {
+                this.variableNameField = value;
+            }
+        }
+        
+        public TIPSVarValue VariableValue {
+            get {
+                return this.variableValueField;
+            }
+            set {
+                this.variableValueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public  class TIPSExecuteInfo {
+        
+        private TReqMethod requestMethodField;
+        
+        private string queryStringField;
+        
+        private TIPSPHPVariable[] serverVariablesField;
+        
+        private string cookiesField;
+        
+        private string scriptResultField;
+        
+        private string[] scriptHeadersField;
+        
+        public TReqMethod RequestMethod {
+            get {
+                return this.requestMethodField;
+            }
+            set {
+                this.requestMethodField = value;
+            }
+        }
+        
+        public string QueryString {
+            get {
+                return this.queryStringField;
+            }
+            set {
+                this.queryStringField = value;
+            }
+        }
+        
+        public TIPSPHPVariable[] ServerVariables {
+            get {
+                return this.serverVariablesField;
+            }
+            set {
+                this.serverVariablesField = value;
+            }
+        }
+        
+        public string Cookies {
+            get {
+                return this.cookiesField;
+            }
+            set {
+                this.cookiesField = value;
+            }
+        }
+        
+        public string ScriptResult {
+            get {
+                return this.scriptResultField;
+            }
+            set {
+                this.scriptResultField = value;
+            }
+        }
+        
+        public string[] ScriptHeaders {
+            get {
+                return this.scriptHeadersField;
+            }
+            set {
+                this.scriptHeadersField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public  class TIPSScriptThreadInfo {
+        
+        private uint threadIDField;
+        
+        private uint executeCountField;
+        
+        private System.DateTime startTimeField;
+        
+        private string senderField;
+        
+        private string filePathField;
+        
+        private ushort scriptIDField;
+        
+        public uint ThreadID {
+            get {
+                return this.threadIDField;
+            }
+            set {
+                this.threadIDField = value;
+            }
+        }
+        
+        public uint ExecuteCount {
+            get {
+                return this.executeCountField;
+            }
+            set {
+                this.executeCountField = value;
+            }
+        }
+        
+        public System.DateTime StartTime {
+            get {
+                return this.startTimeField;
+            }
+            set {
+                this.startTimeField = value;
+            }
+        }
+        
+        public string Sender {
+            get {
+                return this.senderField;
+            }
+            set {
+                this.senderField = value;
+            }
+        }
+        
+        public string FilePath {
+            get {
+                return this.filePathField;
+            }
+            set {
+                this.filePathField = value;
+            }
+        }
+        
+        public ushort ScriptID {
+            get {
+                return this.scriptIDField;
+            }
+            set {
+                this.scriptIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public  class TIPSPHPInstance {
+        
+        private ushort instanceIDField;
+        
+        private bool singletonField;
+        
+        public ushort InstanceID {
+            get {
+                return this.instanceIDField;
+            }
+            set {
+                this.instanceIDField = value;
+            }
+        }
+        
+        public bool Singleton {
+            get {
+                return this.singletonField;
+            }
+            set {
+                this.singletonField = value;
+            }
+        }
+    }
+}
+
+namespace MP4IPSymcon.IPSSOAPServer {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="IIPSSOAPServerbinding", Namespace="http://localhost/")]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TIPSMessage))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TIPSMessageFilter))]
+    public class IIPSSOAPServerservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback IsSessionValidOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StartSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddSessionFilterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveSessionFilterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClearSessionFilterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSessionFilterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSessionMessagesOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        public IIPSSOAPServerservice() {
+            this.Url = global::MP4IPSymcon.Properties.Settings.Default.MP4IPSymcon_IPSSOAPServer_IIPSSOAPServerservice;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public event IsSessionValidCompletedEventHandler IsSessionValidCompleted;
+        
+        public event StartSessionCompletedEventHandler StartSessionCompleted;
+        
+        public event AddSessionFilterCompletedEventHandler AddSessionFilterCompleted;
+        
+        public event RemoveSessionFilterCompletedEventHandler RemoveSessionFilterCompleted;
+        
+        public event ClearSessionFilterCompletedEventHandler ClearSessionFilterCompleted;
+        
+        public event GetSessionFilterCompletedEventHandler GetSessionFilterCompleted;
+        
+        public event GetSessionMessagesCompletedEventHandler GetSessionMessagesCompleted;
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#IsSessionValid", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public bool IsSessionValid(string SessionID) {
+            object[] results = this.Invoke("IsSessionValid", new object[] {
+                        SessionID});
+            return ((bool)(results[0]));
+        }
+        
+        public void IsSessionValidAsync(string SessionID) {
+            this.IsSessionValidAsync(SessionID, null);
+        }
+        
+        public void IsSessionValidAsync(string SessionID, object userState) {
+            if ((this.IsSessionValidOperationCompleted == null)) {
+                this.IsSessionValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsSessionValidOperationCompleted);
+            }
+            this.InvokeAsync("IsSessionValid", new object[] {
+                        SessionID}, this.IsSessionValidOperationCompleted, userState);
+        }
+        
+        private void OnIsSessionValidOperationCompleted(object arg) {
+            if ((this.IsSessionValidCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsSessionValidCompleted(this, new IsSessionValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#StartSession", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public string StartSession(TIPSFilterType FilterType) {
+            object[] results = this.Invoke("StartSession", new object[] {
+                        FilterType});
+            return ((string)(results[0]));
+        }
+        
+        public void StartSessionAsync(TIPSFilterType FilterType) {
+            this.StartSessionAsync(FilterType, null);
+        }
+        
+        public void StartSessionAsync(TIPSFilterType FilterType, object userState) {
+            if ((this.StartSessionOperationCompleted == null)) {
+                this.StartSessionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnStartSessionOperationCompleted);
+            }
+            this.InvokeAsync("StartSession", new object[] {
+                        FilterType}, this.StartSessionOperationCompleted, userState);
+        }
+        
+        private void OnStartSessionOperationCompleted(object arg) {
+            if ((this.StartSessionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.StartSessionCompleted(this, new StartSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#AddSessionFilter", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        public void AddSessionFilter(string SessionID, int SenderID, int Message) {
+            this.Invoke("AddSessionFilter", new object[] {
+                        SessionID,
+                        SenderID,
+                        Message});
+        }
+        
+        public void AddSessionFilterAsync(string SessionID, int SenderID, int Message) {
+            this.AddSessionFilterAsync(SessionID, SenderID, Message, null);
+        }
+        
+        public void AddSessionFilterAsync(string SessionID, int SenderID, int Message, object userState) {
+            if ((this.AddSessionFilterOperationCompleted == null)) {
+                this.AddSessionFilterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddSessionFilterOperationCompleted);
+            }
+            this.InvokeAsync("AddSessionFilter", new object[] {
+                        SessionID,
+                        SenderID,
+                        Message}, this.AddSessionFilterOperationCompleted, userState);
+        }
+        
+        private void OnAddSessionFilterOperationCompleted(object arg) {
+            if ((this.AddSessionFilterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddSessionFilterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#RemoveSessionFilter", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        public void RemoveSessionFilter(string SessionID, int SenderID, int Message) {
+            this.Invoke("RemoveSessionFilter", new object[] {
+                        SessionID,
+                        SenderID,
+                        Message});
+        }
+        
+        public void RemoveSessionFilterAsync(string SessionID, int SenderID, int Message) {
+            this.RemoveSessionFilterAsync(SessionID, SenderID, Message, null);
+        }
+        
+        public void RemoveSessionFilterAsync(string SessionID, int SenderID, int Message, object userState) {
+            if ((this.RemoveSessionFilterOperationCompleted == null)) {
+                this.RemoveSessionFilterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveSessionFilterOperationCompleted);
+            }
+            this.InvokeAsync("RemoveSessionFilter", new object[] {
+                        SessionID,
+                        SenderID,
+                        Message}, this.RemoveSessionFilterOperationCompleted, userState);
+        }
+        
+        private void OnRemoveSessionFilterOperationCompleted(object arg) {
+            if ((this.RemoveSessionFilterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RemoveSessionFilterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#ClearSessionFilter", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        public void ClearSessionFilter(string SessionID) {
+            this.Invoke("ClearSessionFilter", new object[] {
+                        SessionID});
+        }
+        
+        public void ClearSessionFilterAsync(string SessionID) {
+            this.ClearSessionFilterAsync(SessionID, null);
+        }
+        
+        public void ClearSessionFilterAsync(string SessionID, object userState) {
+            if ((this.ClearSessionFilterOperationCompleted == null)) {
+                this.ClearSessionFilterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnClearSessionFilterOperationCompleted);
+            }
+            this.InvokeAsync("ClearSessionFilter", new object[] {
+                        SessionID}, this.ClearSessionFilterOperationCompleted, userState);
+        }
+        
+        private void OnClearSessionFilterOperationCompleted(object arg) {
+            if ((this.ClearSessionFilterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ClearSessionFilterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#GetSessionFilter", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public TIPSMessageFilter[] GetSessionFilter(string SessionID) {
+            object[] results = this.Invoke("GetSessionFilter", new object[] {
+                        SessionID});
+            return ((TIPSMessageFilter[])(results[0]));
+        }
+        
+        public void GetSessionFilterAsync(string SessionID) {
+            this.GetSessionFilterAsync(SessionID, null);
+        }
+        
+        public void GetSessionFilterAsync(string SessionID, object userState) {
+            if ((this.GetSessionFilterOperationCompleted == null)) {
+                this.GetSessionFilterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSessionFilterOperationCompleted);
+            }
+            this.InvokeAsync("GetSessionFilter", new object[] {
+                        SessionID}, this.GetSessionFilterOperationCompleted, userState);
+        }
+        
+        private void OnGetSessionFilterOperationCompleted(object arg) {
+            if ((this.GetSessionFilterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSessionFilterCompleted(this, new GetSessionFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:UIPSTypes-IIPSSOAPServer#GetSessionMessages", RequestNamespace="urn:UIPSTypes-IIPSSOAPServer", ResponseNamespace="urn:UIPSTypes-IIPSSOAPServer")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public TIPSMessage[] GetSessionMessages(string SessionID) {
+            object[] results = this.Invoke("GetSessionMessages", new object[] {
+                        SessionID});
+            return ((TIPSMessage[])(results[0]));
+        }
+        
+        public void GetSessionMessagesAsync(string SessionID) {
+            this.GetSessionMessagesAsync(SessionID, null);
+        }
+        
+        public void GetSessionMessagesAsync(string SessionID, object userState) {
+            if ((this.GetSessionMessagesOperationCompleted == null)) {
+                this.GetSessionMessagesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSessionMessagesOperationCompleted);
+            }
+            this.InvokeAsync("GetSessionMessages", new object[] {
+                        SessionID}, this.GetSessionMessagesOperationCompleted, userState);
+        }
+        
+        private void OnGetSessionMessagesOperationCompleted(object arg) {
+            if ((this.GetSessionMessagesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSessionMessagesCompleted(this, new GetSessionMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TIPSMessageFilter {
+        
+        private int senderIDField;
+        
+        private int messageField;
+        
+        public int SenderID {
+            get {
+                return this.senderIDField;
+            }
+            set {
+                this.senderIDField = value;
+            }
+        }
+        
+        public int Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TIPSMessage {
+        
+        private System.DateTime timeStampField;
+        
+        private ushort senderIDField;
+        
+        private int messageField;
+        
+        private object dataField;
+        
+        public System.DateTime TimeStamp {
+            get {
+                return this.timeStampField;
+            }
+            set {
+                this.timeStampField = value;
+            }
+        }
+        
+        public ushort SenderID {
+            get {
+                return this.senderIDField;
+            }
+            set {
+                this.senderIDField = value;
+            }
+        }
+        
+        public int Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+        
+        public object Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,9 @@
+using System;
+using MediaPortal.GUI.Library;
+
+namespace MP4IPSymcon {
+  public interface ClickHandler
+  {
+    void onClick(Action.ActionType actionType);
+  }
+}
