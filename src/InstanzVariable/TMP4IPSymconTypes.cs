@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.ComponentModel;
+using MP4IPSymcon.IPSModule;
 
 
 

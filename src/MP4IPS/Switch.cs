@@ -1,5 +1,6 @@
 using System;
 using MediaPortal.GUI.Library;
+using Action = MediaPortal.GUI.Library.Action;
 using MP4IPSymcon.IPSVariable;
 using MP4IPSymcon.IPSFS20;
 using MP4IPSymcon.IPSXComfort;
@@ -9,10 +10,97 @@ using MP4IPSymcon.IPSModule;
 using MP4IPSymcon.IPSObjectMgr;
 using MP4IPSymcon.IPSScript;
 using MP4IPSymcon.IPSS7;
+using System.Web.Services.Protocols;
 
 
 namespace MP4IPSymcon
 {
+    public abstract class Switch : ClickHandler, Observer
+    {
+        internal const string FS20Module = "FS20";
+        internal const string XComfSwitchModule = "xComfort Switch";
+        internal const string XComfDimmerModule = "xComfort Dimmer";
+        internal const string S7Module = "Siemens Address";
+
+        protected GUIControl control;
+        protected ushort oid;
+        protected int cmd;
+
+        public Switch(GUIControl control, ushort oid, int cmd)
+        {
+            this.control = control;
+            this.oid = oid;
+            this.cmd = cmd;
+        }
+
+        public abstract void onClick(Action.ActionType actionType);
+
+        /**
+         * the id of the instance's status variable: its first child that is a variable
+         */
+        public int getStatusId()
+        {
+            return statusId(oid);
+        }
+
+        static ushort statusId(ushort oid)
+        {
+            foreach (ushort child in Services.instance.obj.GetObject(oid).ChildrenIDs)
+            {
+                if (Services.instance.obj.GetObject(child).ObjectType == TIPSObjectType.otVariable)
+                {
+                    return child;
+                }
+            }
+            return 0;
+        }
+
+        /**
+         * shows the status variable's state on the GUI switch
+         */
+        public void OnUpdateVar(int id)
+        {
+            control.Selected = new Variable((ushort)id).getDoubleValue() != 0;
+        }
+
+        /**
+         * the name of the module of an instance, null if IPS holds no such instance
+         */
+        internal static string moduleName(ushort oid)
+        {
+            try
+            {
+                return Services.instance.inst.GetInstance(oid).ModuleInfo.ModuleName;
+            }
+            catch (SoapException e)
+            {
+                Log.Error("MP4IPS: no instance {0}: {1}", oid, e.Message);
+                return null;
+            }
+        }
+
+        /**
+         * creates the switch that matches the module of the instance, null for any other
+         */
+        public static Switch create(GUIControl control, ushort oid, int cmd)
+        {
+            switch (moduleName(oid))
+            {
+                case FS20Module: return new FS20Switch(control, oid, cmd);
+                case XComfSwitchModule: return new XComfSwitch(control, oid, cmd);
+                case XComfDimmerModule: return new XComfDimmer(control, oid, cmd);
+                case S7Module:
+                    TIPSVarProfile profile = new Variable(statusId(oid)).getProfile();
+                    if (profile != null)
+                    {
+                        return new S7Switch(control, oid, cmd, (int)profile.StepSize, (int)profile.MaxValue);
+                    }
+                    return new S7Switch(control, oid, cmd, 16, 255);
+            }
+            return null;
+        }
+    }
+
     public class FS20Switch : Switch
     {
         public FS20Switch(GUIControl control, ushort oid, int cmd) : base(control, oid, cmd) { }

@@ -1,6 +1,7 @@
 using System;
 using MP4IPSymcon.IPSVariable;
 using MP4IPSymcon.IPSObjectMgr;
+using MP4IPSymcon.IPSModule;
 using MediaPortal.GUI.Library;
 
 namespace MP4IPSymcon

@@ -1,5 +1,6 @@
 using System;
 using MediaPortal.GUI.Library;
+using Action = MediaPortal.GUI.Library.Action;
 
 namespace MP4IPSymcon {
   public interface ClickHandler

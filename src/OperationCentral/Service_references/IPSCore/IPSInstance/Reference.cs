@@ -528,4 +528,340 @@ namespace MP4IPSymcon.IPSInstance {
                 return false;
             }
         }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+        public class TIPSInstance {
+            
+            private ushort instanceIDField;
+            
+            private TIPSModuleInfo moduleInfoField;
+            
+            public ushort InstanceID {
+                get {
+                    return this.instanceIDField;
+                }
+                set {
+                    this.instanceIDField = value;
+                }
+            }
+            
+            public TIPSModuleInfo ModuleInfo {
+                get {
+                    return this.moduleInfoField;
+                }
+                set {
+                    this.moduleInfoField = value;
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:UIPSTypes")]
+        public class TIPSModuleInfo {
+            
+            private string moduleIDField;
+            
+            private string moduleNameField;
+            
+            private TIPSModuleType moduleTypeField;
+            
+            public string ModuleID {
+                get {
+                    return this.moduleIDField;
+                }
+                set {
+                    this.moduleIDField = value;
+                }
+            }
+            
+            public string ModuleName {
+                get {
+                    return this.moduleNameField;
+                }
+                set {
+                    this.moduleNameField = value;
+                }
+            }
+            
+            public TIPSModuleType ModuleType {
+                get {
+                    return this.moduleTypeField;
+                }
+                set {
+                    this.moduleTypeField = value;
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void CreateInstanceCompletedEventHandler(object sender, CreateInstanceCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class CreateInstanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal CreateInstanceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort)(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void CreateInstanceExCompletedEventHandler(object sender, CreateInstanceExCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class CreateInstanceExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal CreateInstanceExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort)(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void DeleteInstanceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void ConnectModuleInstancesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void DisconnectModuleInstancesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void InstanceExistsCompletedEventHandler(object sender, InstanceExistsCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class InstanceExistsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal InstanceExistsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public bool Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((bool)(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void CheckInstanceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetInstanceCompletedEventHandler(object sender, GetInstanceCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetInstanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetInstanceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public TIPSInstance Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((TIPSInstance)(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetInstancesCompletedEventHandler(object sender, GetInstancesCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetInstancesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetInstancesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public TIPSInstance[] Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((TIPSInstance[])(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetInstanceListCompletedEventHandler(object sender, GetInstanceListCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetInstanceListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetInstanceListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort[] Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort[])(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetInstanceListByModuleTypeCompletedEventHandler(object sender, GetInstanceListByModuleTypeCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetInstanceListByModuleTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetInstanceListByModuleTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort[] Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort[])(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetInstanceListByModuleIDCompletedEventHandler(object sender, GetInstanceListByModuleIDCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetInstanceListByModuleIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetInstanceListByModuleIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort[] Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort[])(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetInstanceIDByNameCompletedEventHandler(object sender, GetInstanceIDByNameCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetInstanceIDByNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetInstanceIDByNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort)(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void IsInstanceCompatibleCompletedEventHandler(object sender, IsInstanceCompatibleCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class IsInstanceCompatibleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal IsInstanceCompatibleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public bool Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((bool)(this.results[0]));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        public delegate void GetCompatibleInstancesCompletedEventHandler(object sender, GetCompatibleInstancesCompletedEventArgs e);
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public class GetCompatibleInstancesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+            
+            private object[] results;
+            
+            internal GetCompatibleInstancesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                    base(exception, cancelled, userState) {
+                this.results = results;
+            }
+            
+            public ushort[] Result {
+                get {
+                    this.RaiseExceptionIfNecessary();
+                    return ((ushort[])(this.results[0]));
+                }
+            }
+        }
 }
