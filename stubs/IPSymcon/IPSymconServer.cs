@@ -53,20 +53,20 @@ namespace IPSymcon
 
         void Read(XmlElement e)
         {
-            Obj o = new Obj { Kind = e.Name, Id = Convert.ToUInt16(e.GetAttribute("id")), Name = e.GetAttribute("name") };
+            Obj o = new Obj { Kind = e.Name, Id = System.Convert.ToUInt16(e.GetAttribute("id")), Name = e.GetAttribute("name") };
             XmlElement parent = e.ParentNode as XmlElement;
-            if (parent != null && parent.Name == "instance") o.Parent = Convert.ToUInt16(parent.GetAttribute("id"));
-            foreach (XmlElement c in e.ChildNodes.OfType<XmlElement>()) o.Children.Add(Convert.ToUInt16(c.GetAttribute("id")));
+            if (parent != null && parent.Name == "instance") o.Parent = System.Convert.ToUInt16(parent.GetAttribute("id"));
+            foreach (XmlElement c in e.ChildNodes.OfType<XmlElement>()) o.Children.Add(System.Convert.ToUInt16(c.GetAttribute("id")));
             o.Module = e.GetAttribute("module");
             o.S7Type = e.GetAttribute("s7type");
             o.VarType = e.GetAttribute("type");
             o.Profile = e.GetAttribute("profile");
             o.ReadOnly = e.GetAttribute("readonly") == "true";
-            if (o.Kind == "variable") o.Value = Convert(o.VarType, e.GetAttribute("value"));
+            if (o.Kind == "variable") o.Value = ToType(o.VarType, e.GetAttribute("value"));
             objects[o.Id] = o;
         }
 
-        static object Convert(string varType, object value)
+        static object ToType(string varType, object value)
         {
             switch (varType)
             {
@@ -252,7 +252,7 @@ namespace IPSymcon
         /** changes a variable and queues its variable-update message for each session that lets it pass */
         void Write(Obj variable, object value)
         {
-            variable.Value = Convert(variable.VarType, value);
+            variable.Value = ToType(variable.VarType, value);
             string message = "<item xsi:type=\"T:TIPSMessage\">" + Prim("SenderID", "unsignedShort", variable.Id.ToString())
                 + Prim("Message", "int", VariableUpdate.ToString()) + Value("Data", variable) + "</item>";
             foreach (Session s in sessions.Values)

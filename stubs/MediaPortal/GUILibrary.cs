@@ -186,7 +186,7 @@ namespace MediaPortal.GUI.Library
 
         static void Write(string level, string format, object[] arg)
         {
-            Console.WriteLine("[{0}] {1}", level, String.Format(format, arg));
+            Console.Error.WriteLine("[{0}] {1}", level, String.Format(format, arg));
         }
     }
 }
