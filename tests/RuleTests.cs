@@ -1,3 +1,5 @@
+using System.IO;
+using IPSymcon;
 using MediaPortal.GUI.Library;
 using Xunit;
 
@@ -29,6 +31,29 @@ namespace MP4IPSymcon.Tests
                 Assert.Equal("Off", window.Label(11));
                 Assert.Equal("open 0 %", window.Label(12));
                 Assert.Equal("0", window.Label(13));
+            }
+        }
+
+        [Fact]
+        public void ListenerStartsANewSessionAfterALostConnection()
+        {
+            using (Window window = new Window())
+            {
+                window.Server.Stop();
+                IPSymconServer restarted = new IPSymconServer("localhost", Path.Combine(Window.Dir, "objects.xml"));
+                restarted.Start();
+                try
+                {
+                    Window.WaitFor(() =>
+                    {
+                        restarted.SetValue(10001, 16.0);
+                        return window.Label(2) == "16.0 °C";
+                    });
+                }
+                finally
+                {
+                    restarted.Stop();
+                }
             }
         }
 

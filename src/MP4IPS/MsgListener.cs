@@ -46,18 +46,20 @@ namespace MP4IPSymcon
                     foreach (TIPSMessage msg in soapServer.GetSessionMessages(session))
                     {
                         List<Observer> observers = main.getObservers(msg.SenderID);
-                        if (msg.Message == VariableUpdate && observers != null)
+                        if (msg.Message != VariableUpdate || observers == null)
                         {
-                            foreach (Observer observer in observers.ToArray())
-                            {
-                                observer.OnUpdateVar(msg.SenderID);
-                            }
+                            continue;
+                        }
+                        foreach (Observer observer in observers.ToArray())
+                        {
+                            observer.OnUpdateVar(msg.SenderID);
                         }
                     }
                     Thread.Sleep(PollInterval);
                 }
-                catch (System.Net.WebException e)
+                catch (Exception e) when (e is System.Net.WebException || e is InvalidOperationException)
                 {
+                    // a connection lost amid an answer leaves it unreadable (InvalidOperationException)
                     Log.Error("MP4IPS: lost connection to IPS, retrying: {0}", e.Message);
                     Thread.Sleep(RetryInterval);
                 }

@@ -20,7 +20,7 @@ namespace MediaPortal.Profile
 
         public string GetValue(string section, string entry)
         {
-            XmlNode node = doc.SelectSingleNode(Path(section, entry));
+            XmlNode node = doc.SelectSingleNode(EntryPath(section, entry));
             return node == null ? "" : node.InnerText;
         }
 
@@ -43,7 +43,7 @@ namespace MediaPortal.Profile
             ent.InnerText = Convert.ToString(value);
         }
 
-        static string Path(string section, string entry)
+        static string EntryPath(string section, string entry)
         {
             return String.Format("/profile/section[@name='{0}']/entry[@name='{1}']", section, entry);
         }
