@@ -139,6 +139,12 @@ namespace MP4IPSymcon.Tests
                 Assert.Equal(10, window.Server.GetValue(20022));
                 Assert.Equal(true, window.Server.GetValue(20021));
             }
+            using (Window window = new Window("rules"))
+            {
+                Assert.Equal("0.3", ((GUISpinControl)window.Control(20)).Label);
+                window.Click(20);
+                Assert.Equal(0.4, window.Server.GetValue(10005));
+            }
         }
 
         [Fact]

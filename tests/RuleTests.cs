@@ -31,6 +31,7 @@ namespace MP4IPSymcon.Tests
                 Assert.Equal("Off", window.Label(11));
                 Assert.Equal("open 0 %", window.Label(12));
                 Assert.Equal("0", window.Label(13));
+                Assert.Equal("Weather: Rain", window.Label(14));
             }
         }
 

@@ -35,9 +35,9 @@ namespace MP4IPSymcon
             }
             else
             {
-                for (double v = profile.MinValue; v <= profile.MaxValue && profile.StepSize > 0; v += profile.StepSize)
+                for (decimal v = (decimal)profile.MinValue; v <= (decimal)profile.MaxValue && profile.StepSize > 0; v += (decimal)profile.StepSize)
                 {
-                    add(String.Format(format, v), v);
+                    add(String.Format(format, (double)v), (double)v);
                 }
             }
             this.control.Value = Math.Max(0, values.IndexOf(variable.getDoubleValue()));

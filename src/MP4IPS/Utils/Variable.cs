@@ -155,6 +155,10 @@ namespace MP4IPSymcon
                     }
                     val = getStringValue(format, v);
                 }
+                else
+                {
+                    val = getStringValue("{0}", v);
+                }
             }
 
             val = profile.Prefix + val + profile.Suffix;
