@@ -163,9 +163,7 @@ namespace MP4IPSymcon
         }
         public List<Observer> getObservers(int id)
         {
-            List<Observer> ox;
-            ox = observers[id];
-            return ox;
+            return observers[id];
         }
 
         private void registerObserver(int id, Observer observer)
