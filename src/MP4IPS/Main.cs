@@ -226,19 +226,19 @@ namespace MP4IPSymcon
                     }
                     else
                     {
-                        int swtch = 0;
+                        int cmd = 0;
                         if (params_.GetLength(0) > 2)
                         {
                             try
                             {
-                                swtch = Convert.ToUInt16(params_[2]);
+                                cmd = Convert.ToUInt16(params_[2]);
                             }
                             catch (System.FormatException)
                             {
                                 Log.Debug("MP4IPS: bad switchcmd {0} using default (toggle)", params_[2]);
                             }
                         }
-                        Switch mySwitch = Switch.create(control, oid, swtch);
+                        Switch mySwitch = Switch.create(control, oid, cmd);
                         if (mySwitch != null)
                         {
                             registerObserver(mySwitch.getStatusId(), mySwitch);
