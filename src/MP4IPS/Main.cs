@@ -215,8 +215,7 @@ namespace MP4IPSymcon
                         if (ipsO != null)
                         {
                             Log.Debug("MP4IPS: creating ScriptHandler {0}", oid);
-                            Script sc = (Script)ipsO;
-                            buttons.Add(control.GetID, sc);
+                            buttons.Add(control.GetID, (Script)ipsO);
                         }
                         else
                         {
