@@ -117,7 +117,6 @@ namespace MP4IPSymcon
         public String getProfileFormattedValue()
         {
             ipsvar = Services.instance.var.GetVariable(oid);
-            TIPSVariable v = ipsvar;
             profile = getProfile();
             if (profile == null)
             {
@@ -142,22 +141,22 @@ namespace MP4IPSymcon
             }
             else
             {
-                if (v.VariableValue.ValueType != TIPSVarType.vtString)
+                if (ipsvar.VariableValue.ValueType != TIPSVarType.vtString)
                 {
                     if (profile.Suffix.Trim() == "%")
                     {
                     }
                     String format = "{0}";
-                    switch (v.VariableValue.ValueType)
+                    switch (ipsvar.VariableValue.ValueType)
                     {
                         case TIPSVarType.vtInteger: format = "{0:d" + profile.Digits + "}"; break;
                         case TIPSVarType.vtFloat: format = "{0:f" + profile.Digits + "}"; break;
                     }
-                    val = getStringValue(format, v);
+                    val = getStringValue(format, ipsvar);
                 }
                 else
                 {
-                    val = getStringValue("{0}", v);
+                    val = getStringValue("{0}", ipsvar);
                 }
             }
 
