@@ -157,16 +157,16 @@ namespace MP4IPSymcon
          */
         public override void onClick(Action.ActionType actionType)
         {
-            IIPSxComfortDimmerservice switchService = Services.instance.xcomfDimmer;
-	        switchService.TIDHeaderValue = new IPSXComfDimmer.TIDHeader();
-	        switchService.TIDHeaderValue.ID = this.oid;
+            IIPSxComfortDimmerservice dimmerService = Services.instance.xcomfDimmer;
+	        dimmerService.TIDHeaderValue = new IPSXComfDimmer.TIDHeader();
+	        dimmerService.TIDHeaderValue.ID = this.oid;
 	        switch (cmd)
 	        {
-		        case 0: /* right must be a toggle button*/ switchService.SwitchMode(this.control.Selected); break;
-		        case 1: switchService.SwitchMode(false); break;
-		        case 2: switchService.SwitchMode(true); break;
-		        case 3: switchService.DimDarker(); break;
-		        case 4: switchService.DimBrighter(); break;
+		        case 0: /* right must be a toggle button*/ dimmerService.SwitchMode(this.control.Selected); break;
+		        case 1: dimmerService.SwitchMode(false); break;
+		        case 2: dimmerService.SwitchMode(true); break;
+		        case 3: dimmerService.DimDarker(); break;
+		        case 4: dimmerService.DimBrighter(); break;
 	        }
         }
 
