@@ -91,7 +91,8 @@ namespace MP4IPSymcon
 
 	        using(Settings reader=new MediaPortal.Profile.Settings("MediaPortal.xml"))
 	        {
-		        host = reader.GetValue("MP4IPSymcon", "host");
+		        string saved = reader.GetValue("MP4IPSymcon", "host");
+		        if (saved != String.Empty) host = saved;
                 Log.Debug("MP4IPS: reading host from config {0}", host);
 	        }
 
